@@ -31,13 +31,9 @@ namespace ILeftMyPhoneAtHomeMobile.Tests
         static string ErrorLogAddedBy(Action action)
         {
             string logFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
-            long before = File.Exists(logFile) ? new FileInfo(logFile).Length : 0;
+            string before = File.Exists(logFile) ? File.ReadAllText(logFile) : string.Empty;
             action();
-            using (StreamReader reader = new StreamReader(logFile))
-            {
-                reader.BaseStream.Seek(before, SeekOrigin.Begin);
-                return reader.ReadToEnd();
-            }
+            return File.ReadAllText(logFile).Substring(before.Length);
         }
 
         [Fact]
