@@ -10,11 +10,24 @@ namespace ILeftMyPhoneAtHomeMobile.Tests
     public class DialogTests
     {
         /// <summary>
-        /// Shows the form as the program does, reads its texts once it is on screen, then clicks
-        /// one of its menu items; returns what ShowDialog gave back.
+        /// Builds the form under the Spanish culture and shows it as the program does, reads its
+        /// texts once it is on screen, then clicks one of its menu items; returns what ShowDialog
+        /// gave back.
         /// </summary>
-        static DialogResult ShowAndClick(Form form, int menuItem, out string[] shownTexts)
+        static DialogResult ShowInSpanishAndClick(Func<Form> newForm, int menuItem, out string[] shownTexts)
         {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+            Form form;
+            try
+            {
+                form = newForm();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
             string[] texts = null;
             form.Shown += delegate
             {
@@ -27,40 +40,35 @@ namespace ILeftMyPhoneAtHomeMobile.Tests
             return result;
         }
 
+        static string Spanish(Localization.AppTextItem item)
+        {
+            return Localization.GetString(item, "es-es");
+        }
+
         [Fact]
         public void TermsOfUseDialog_ShowsCultureTextsAndYesOrNoCloseIt()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
-            try
+            string[] texts;
+            Assert.Equal(DialogResult.Yes, ShowInSpanishAndClick(() => new TermsOfUseDialog(), 0, out texts));
+            Assert.Equal(new[]
             {
-                string[] texts;
-                Assert.Equal(DialogResult.Yes, ShowAndClick(new TermsOfUseDialog(), 0, out texts));
-                Assert.Equal(new[]
-                {
-                    Localization.GetString(Localization.AppTextItem.FORMTITLE_TERMSOFUSE, "es-es"),
-                    Localization.GetString(Localization.AppTextItem.LABEL_TERMSOFUSE, "es-es"),
-                    Localization.GetString(Localization.AppTextItem.MENU_YES, "es-es"),
-                    Localization.GetString(Localization.AppTextItem.MENU_NO, "es-es"),
-                }, texts);
+                Spanish(Localization.AppTextItem.FORMTITLE_TERMSOFUSE),
+                Spanish(Localization.AppTextItem.LABEL_TERMSOFUSE),
+                Spanish(Localization.AppTextItem.MENU_YES),
+                Spanish(Localization.AppTextItem.MENU_NO),
+            }, texts);
 
-                Assert.Equal(DialogResult.No, ShowAndClick(new TermsOfUseDialog(), 1, out texts));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            Assert.Equal(DialogResult.No, ShowInSpanishAndClick(() => new TermsOfUseDialog(), 1, out texts));
         }
 
         [Fact]
         public void HelpForm_ShowsLocalizedTextsAndOkClosesIt()
         {
-            string locale = CultureInfo.CurrentCulture.Name.ToLower();
             string[] texts;
 
-            Assert.Equal(DialogResult.OK, ShowAndClick(new frmHelp(), 0, out texts));
-            Assert.Equal(Localization.GetString(Localization.AppTextItem.FORMTITLE_HELP, locale), texts[0]);
-            Assert.Equal(Localization.GetString(Localization.AppTextItem.MENU_OK, locale), texts[2]);
+            Assert.Equal(DialogResult.OK, ShowInSpanishAndClick(() => new frmHelp(), 0, out texts));
+            Assert.Equal(Spanish(Localization.AppTextItem.FORMTITLE_HELP), texts[0]);
+            Assert.Equal(Spanish(Localization.AppTextItem.MENU_OK), texts[2]);
         }
     }
 }
