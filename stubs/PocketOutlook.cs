@@ -40,7 +40,7 @@ namespace Microsoft.WindowsMobile.PocketOutlook
             get
             {
                 string accountFolder = Path.Combine(_mailFolder, name);
-                return Directory.Exists(accountFolder) ? new EmailAccount(accountFolder) : null;
+                return name.Length > 0 && Directory.Exists(accountFolder) ? new EmailAccount(accountFolder) : null;
             }
         }
     }
