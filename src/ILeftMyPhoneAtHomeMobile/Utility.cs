@@ -18,10 +18,12 @@ namespace ILeftMyPhoneAtHomeMobile
         public static bool SendEmail(string accountName, string recipientAddress, string messageBody)
         {
             bool result = false;
+            Microsoft.WindowsMobile.PocketOutlook.OutlookSession session = null;
+            Microsoft.WindowsMobile.PocketOutlook.EmailAccount account = null;
             try
             {
-                  Microsoft.WindowsMobile.PocketOutlook.OutlookSession session = new Microsoft.WindowsMobile.PocketOutlook.OutlookSession();
-                  Microsoft.WindowsMobile.PocketOutlook.EmailAccount account = session.EmailAccounts[accountName];
+                  session = new Microsoft.WindowsMobile.PocketOutlook.OutlookSession();
+                  account = session.EmailAccounts[accountName];
                   Microsoft.WindowsMobile.PocketOutlook.EmailMessage mail = new Microsoft.WindowsMobile.PocketOutlook.EmailMessage();
                   mail.To.Add(new Microsoft.WindowsMobile.PocketOutlook.Recipient(recipientAddress));
                   mail.Subject = "Error Log From I Left My Phone At Home";
@@ -31,14 +33,19 @@ namespace ILeftMyPhoneAtHomeMobile
                   Application.DoEvents();
                   result = true;
                   
-                  // Free the memory associated with PocketOutlook MAPI
-                  account.Dispose();
-                  session.Dispose();
                   mail = null;
             }
             catch(Exception ex)
             {
                 LogError("SendEmail",ex.Message);
+            }
+            finally
+            {
+                // Free the memory associated with PocketOutlook MAPI
+                if (account != null)
+                    account.Dispose();
+                if (session != null)
+                    session.Dispose();
             }
 
             return result;
