@@ -15,7 +15,7 @@ namespace ILeftMyPhoneAtHomeMobile
         /// <summary>
         /// Read once at construction, e.g. "en-US" becomes "en-us".
         /// </summary>
-        readonly string _locale = CultureInfo.CurrentCulture.Name.ToString().ToLower();
+        readonly string _locale = CultureInfo.CurrentCulture.Name.ToLower();
 
         public TermsOfUseDialog()
 		{

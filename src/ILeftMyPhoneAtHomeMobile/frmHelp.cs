@@ -14,7 +14,7 @@ namespace ILeftMyPhoneAtHomeMobile {
         /// Read once when the form is built, e.g. "en-US" becomes "en-us", so a later culture
         /// change does not affect this form.
         /// </summary>
-        readonly string _locale = CultureInfo.CurrentCulture.Name.ToString().ToLower();
+        readonly string _locale = CultureInfo.CurrentCulture.Name.ToLower();
 
         public frmHelp() {
 			//
