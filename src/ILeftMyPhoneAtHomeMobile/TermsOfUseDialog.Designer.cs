@@ -45,12 +45,12 @@ namespace ILeftMyPhoneAtHomeMobile
             // mnuTermsYes
             // 
             this.mnuTermsYes.Text = "Yes";
-            this.mnuTermsYes.Click += new System.EventHandler(this.menuItem1_Click);
+            this.mnuTermsYes.Click += new System.EventHandler(this.mnuTermsYes_Click);
             // 
             // mnuTermsNo
             // 
             this.mnuTermsNo.Text = "No";
-            this.mnuTermsNo.Click += new System.EventHandler(this.menuItem2_Click);
+            this.mnuTermsNo.Click += new System.EventHandler(this.mnuTermsNo_Click);
             // 
             // imgLogo
             // 

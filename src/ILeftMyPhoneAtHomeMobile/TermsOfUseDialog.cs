@@ -29,7 +29,7 @@ namespace ILeftMyPhoneAtHomeMobile
         /// The Yes item closes the dialog with DialogResult.Yes, which ShowDialog returns to the
         /// caller.
         /// </summary>
-        private void menuItem1_Click(object sender, System.EventArgs e)
+        private void mnuTermsYes_Click(object sender, System.EventArgs e)
         {
             this.DialogResult = DialogResult.Yes;
             this.Close();
@@ -38,7 +38,7 @@ namespace ILeftMyPhoneAtHomeMobile
         /// <summary>
         /// The No item closes the dialog with DialogResult.No.
         /// </summary>
-        private void menuItem2_Click(object sender, System.EventArgs e)
+        private void mnuTermsNo_Click(object sender, System.EventArgs e)
         {
             this.DialogResult = DialogResult.No;
             this.Close();
